@@ -34,7 +34,7 @@ public class texture1 : MonoBehaviour
         rend.enabled = true;
         // sharedMaterial changes the material asset shared by every renderer using it, not a
         // per-object copy.
-        rend.sharedMaterial = (Material)materials[0];
+        rend.sharedMaterial = materials[0];
         // Only the glow Image components are hidden, not the glow objects; the character objects
         // keep their scene state until a button is pressed.
         lawGlow.GetComponent<Image>().enabled = false;
@@ -45,7 +45,7 @@ public class texture1 : MonoBehaviour
     public void LawButton()
     {
         //background paint
-        rend.sharedMaterial = (Material)materials[3];
+        rend.sharedMaterial = materials[3];
            
         //glows
         lawGlow.GetComponent<Image>().enabled = true;
@@ -61,7 +61,7 @@ public class texture1 : MonoBehaviour
 
     public void KingButton()
     {
-        rend.sharedMaterial = (Material)materials[1];
+        rend.sharedMaterial = materials[1];
     
         lawGlow.GetComponent<Image>().enabled = false;
         kingGlow.GetComponent<Image>().enabled = true;
@@ -74,7 +74,7 @@ public class texture1 : MonoBehaviour
 
     public void NinaButton()
     {
-        rend.sharedMaterial = (Material)materials[2];
+        rend.sharedMaterial = materials[2];
     
         lawGlow.GetComponent<Image>().enabled = false;
         kingGlow.GetComponent<Image>().enabled = false;
